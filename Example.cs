@@ -1,11 +1,13 @@
-// The start: sends the scripts the messages the Unity engine would.
+// The start: sends messages as the Unity engine would.
 public static class Example
 {
     public static void Main()
     {
-        new AdScript().SendMessage("Start");
+        AdScript adScript = new AdScript();
+        adScript.SendMessage("Start");
         AutoDestroy autoDestroy = new AutoDestroy { sec = 3 };
         autoDestroy.SendMessage("OnEnable");
         autoDestroy.SendMessage("Hide");
+        adScript.SendMessage("OnDestroy");
     }
 }

@@ -3,6 +3,8 @@ using GoogleMobileAds.Api;
 
 public class AdScript : MonoBehaviour
 {
+    BannerView ad;
+
     public AdScript()
     {
 
@@ -23,8 +25,13 @@ public class AdScript : MonoBehaviour
                 .AddTestDevice("YOUR_TEST_DEVICE_ID")  // My test device.
                 .Build();
         // Banner shows at the screen top once loaded.
-        BannerView ad = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
+        ad = new BannerView(adUnitId, AdSize.SmartBanner, AdPosition.Top);
         ad.LoadAd(request);
+    }
+
+    void OnDestroy()
+    {
+        ad?.Destroy();
     }
 
     // Update is called once per frame

@@ -1,6 +1,5 @@
-// Plain stand-ins for Unity and Google Mobile Ads: only what the scripts call, printing what was asked.
+// Plain stand-ins for Unity and Google Mobile Ads.
 using System;
-using System.Collections.Generic;
 using System.Reflection;
 
 namespace UnityEngine
@@ -20,7 +19,7 @@ namespace UnityEngine
         public GameObject gameObject { get; } = new();
 
         public void SendMessage(string methodName) =>
-            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).Invoke(this, null);
+            GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(this, null);
     }
 }
 
@@ -32,13 +31,13 @@ namespace GoogleMobileAds.Api
 
     public class AdRequest
     {
-        public List<string> TestDevices = new();
+        public string TestDevices = "";
 
         public class Builder
         {
             AdRequest request = new();
 
-            public Builder AddTestDevice(string deviceId) { request.TestDevices.Add(deviceId); return this; }
+            public Builder AddTestDevice(string deviceId) { request.TestDevices += " " + deviceId; return this; }
             public AdRequest Build() => request;
         }
     }
@@ -46,6 +45,8 @@ namespace GoogleMobileAds.Api
     public class BannerView(string adUnitId, AdSize adSize, AdPosition position)
     {
         public void LoadAd(AdRequest request) =>
-            Console.WriteLine($"LoadAd {adSize} {adUnitId} {position} {string.Join(" ", request.TestDevices)}");
+            Console.WriteLine($"LoadAd {adSize} {adUnitId} {position}{request.TestDevices}");
+
+        public void Destroy() => Console.WriteLine("Destroy " + adUnitId);
     }
 }
