@@ -47,6 +47,6 @@ namespace GoogleMobileAds.Api
         public void LoadAd(AdRequest request) =>
             Console.WriteLine($"LoadAd {adSize} {adUnitId} {position}{request.TestDevices}");
 
-        public void Destroy() => Console.WriteLine("Destroy " + adUnitId);
+        public void Destroy() => Console.WriteLine($"Destroy {adUnitId}");
     }
 }
