@@ -5,11 +5,6 @@ public class AdScript : MonoBehaviour
 {
     BannerView ad;
 
-    public AdScript()
-    {
-
-    }
-
     // Start is called before the first frame update
     void Start()
     {
